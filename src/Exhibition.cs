@@ -31,25 +31,25 @@ public class Exhibition : MonoBehaviour
 		{
 			Transform transform = null;
 			// Fixed world position; rotation taken from this object.
-			transform = (Transform)UnityEngine.Object.Instantiate(car00, new Vector3(0, -0.02f, 0), base.transform.rotation);
+			transform = Instantiate(car00, new Vector3(0, -0.02f, 0), base.transform.rotation);
 			carSwitch = true;
 		}
 		if (CarParameters.carName == 1 && !carSwitch)
 		{
 			Transform transform2 = null;
-			transform2 = (Transform)UnityEngine.Object.Instantiate(car01, new Vector3(0, -0.02f, 0), base.transform.rotation);
+			transform2 = Instantiate(car01, new Vector3(0, -0.02f, 0), base.transform.rotation);
 			carSwitch = true;
 		}
 		if (CarParameters.carName == 2 && !carSwitch)
 		{
 			Transform transform3 = null;
-			transform3 = (Transform)UnityEngine.Object.Instantiate(car02, new Vector3(0, -0.02f, 0), base.transform.rotation);
+			transform3 = Instantiate(car02, new Vector3(0, -0.02f, 0), base.transform.rotation);
 			carSwitch = true;
 		}
 		if (CarParameters.carName == 3 && !carSwitch)
 		{
 			Transform transform4 = null;
-			transform4 = (Transform)UnityEngine.Object.Instantiate(car03, new Vector3(0, -0.02f, 0), base.transform.rotation);
+			transform4 = Instantiate(car03, new Vector3(0, -0.02f, 0), base.transform.rotation);
 			carSwitch = true;
 		}
 	}

@@ -13,9 +13,9 @@ namespace UnityEngine
 
 		public string name;
 
-		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
+		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Transform
 		{
-			Transform clone = (Transform)original.MemberwiseClone();
+			T clone = (T)original.MemberwiseClone();
 			clone.name = original.name + "(Clone)";
 			clone.position = position;
 			clone.rotation = rotation;
